@@ -39,6 +39,10 @@ namespace Fiddler
 		string GetConfigurationString();
 	}
 
+	public interface ICertificateProvider
+	{
+	}
+
 	public interface ICertificateProvider2 : ICertificateProvider
 	{
 		bool ClearCertificateCache(bool bClearRoot);
@@ -49,9 +53,19 @@ namespace Fiddler
 		bool CacheCertificateForHost(string sHost, X509Certificate2 oCert);
 	}
 
+	public delegate string GetPasswordDelegate();
+
+	public interface ISAZReader
+	{
+	}
+
 	public interface ISAZReader2 : ISAZReader
 	{
 		GetPasswordDelegate PasswordCallback { get; set; }
+	}
+
+	public class ProgressCallbackEventArgs : EventArgs
+	{
 	}
 
 	public interface ISessionImporter : IDisposable

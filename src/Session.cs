@@ -1,0 +1,6 @@
+namespace Fiddler
+{
+	public class Session
+	{
+	}
+}

@@ -48,7 +48,7 @@ namespace Fiddler
 		bool ClearCertificateCache(bool bClearRoot);
 	}
 
-	public interface ICertificateProvider3 : ICertificateProvider2, ICertificateProvider
+	public interface ICertificateProvider3 : ICertificateProvider2
 	{
 		bool CacheCertificateForHost(string sHost, X509Certificate2 oCert);
 	}
